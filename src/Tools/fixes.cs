@@ -127,14 +127,12 @@ namespace WOTSF.Tools
                     if (value == true)
                     {
                         // For true, shot_ files are renamed to 1shot_. The pattern is relative to
-                        // _particleDirectory, and each returned path contains Tank\shot_, which
-                        // Replace rewrites.
+                        // _particleDirectory; the "1" goes before the file's own name, whatever
+                        // separator the returned path holds.
                         foreach (string file in Directory.GetFiles(_particleDirectory, "Tank\\shot_*"))
                         {
-                            // Replace is case-sensitive while the Windows name match is not, so
-                            // the literal must match the casing on disk. File.Move throws if the
-                            // target name already exists.
-                            File.Move(file, file.Replace("Tank\\shot_", "Tank\\1shot_"));
+                            // File.Move throws if the target name already exists.
+                            File.Move(file, Path.Combine(Path.GetDirectoryName(file), "1" + Path.GetFileName(file)));
                         }
                         // Set only after every file has moved, so an exception in the loop leaves
                         // the flag at its old value.
@@ -142,10 +140,11 @@ namespace WOTSF.Tools
                     }
                     else
                     {
-                        // For false, the rename is reversed by moving 1shot_ files back to shot_.
+                        // For false, the rename is reversed by taking the "1" off the 1shot_
+                        // file names.
                         foreach (string file in Directory.GetFiles(_particleDirectory, "Tank\\1shot_*"))
                         {
-                            File.Move(file, file.Replace("Tank\\1shot_", "Tank\\shot_"));
+                            File.Move(file, Path.Combine(Path.GetDirectoryName(file), Path.GetFileName(file).Substring(1)));
                         }
                         _isShotSmokeEnabled = false;
                     }
@@ -169,7 +168,7 @@ namespace WOTSF.Tools
                     {
                         foreach (string file in Directory.GetFiles(_particleDirectory, "Tank\\engine_exit_*"))
                         {
-                            File.Move(file, file.Replace("Tank\\engine_exit_", "Tank\\1engine_exit_"));
+                            File.Move(file, Path.Combine(Path.GetDirectoryName(file), "1" + Path.GetFileName(file)));
                         }
                         _isEngineSmokeEnabled = true;
                     }
@@ -177,7 +176,7 @@ namespace WOTSF.Tools
                     {
                         foreach (string file in Directory.GetFiles(_particleDirectory, "Tank\\1engine_exit_*"))
                         {
-                            File.Move(file, file.Replace("Tank\\1engine_exit_", "Tank\\engine_exit_"));
+                            File.Move(file, Path.Combine(Path.GetDirectoryName(file), Path.GetFileName(file).Substring(1)));
                         }
                         _isEngineSmokeEnabled = false;
                     }
@@ -257,7 +256,7 @@ namespace WOTSF.Tools
                     {
                         foreach (string file in Directory.GetFiles(_particleDirectory, "Tank\\dust_*"))
                         {
-                            File.Move(file, file.Replace("Tank\\dust_", "Tank\\1dust_"));
+                            File.Move(file, Path.Combine(Path.GetDirectoryName(file), "1" + Path.GetFileName(file)));
                         }
                         _isDustEnabled = true;
                     }
@@ -265,7 +264,7 @@ namespace WOTSF.Tools
                     {
                         foreach (string file in Directory.GetFiles(_particleDirectory, "Tank\\1dust_*"))
                         {
-                            File.Move(file, file.Replace("Tank\\1dust_", "Tank\\dust_"));
+                            File.Move(file, Path.Combine(Path.GetDirectoryName(file), Path.GetFileName(file).Substring(1)));
                         }
                         _isDustEnabled = false;
                     }
@@ -289,7 +288,7 @@ namespace WOTSF.Tools
                     {
                         foreach (string file in Directory.GetFiles(_particleDirectory, "Tank\\explosion_*"))
                         {
-                            File.Move(file, file.Replace("Tank\\explosion_", "Tank\\1explosion_"));
+                            File.Move(file, Path.Combine(Path.GetDirectoryName(file), "1" + Path.GetFileName(file)));
                         }
                         _isExplosionEnabled = true;
                     }
@@ -297,7 +296,7 @@ namespace WOTSF.Tools
                     {
                         foreach (string file in Directory.GetFiles(_particleDirectory, "Tank\\1explosion_*"))
                         {
-                            File.Move(file, file.Replace("Tank\\1explosion_", "Tank\\explosion_"));
+                            File.Move(file, Path.Combine(Path.GetDirectoryName(file), Path.GetFileName(file).Substring(1)));
                         }
                         _isExplosionEnabled = false;
                     }
@@ -321,7 +320,7 @@ namespace WOTSF.Tools
                     {
                         foreach (string file in Directory.GetFiles(_particleDirectory, "Tank\\fire_*"))
                         {
-                            File.Move(file, file.Replace("Tank\\fire_", "Tank\\1fire_"));
+                            File.Move(file, Path.Combine(Path.GetDirectoryName(file), "1" + Path.GetFileName(file)));
                         }
                         _isFireEnabled = true;
                     }
@@ -329,7 +328,7 @@ namespace WOTSF.Tools
                     {
                         foreach (string file in Directory.GetFiles(_particleDirectory, "Tank\\1fire_*"))
                         {
-                            File.Move(file, file.Replace("Tank\\1fire_", "Tank\\fire_"));
+                            File.Move(file, Path.Combine(Path.GetDirectoryName(file), Path.GetFileName(file).Substring(1)));
                         }
                         _isFireEnabled = false;
                     }
@@ -353,7 +352,7 @@ namespace WOTSF.Tools
                     {
                         foreach (string file in Directory.GetFiles(_particleDirectory, "Tank\\burst_*"))
                         {
-                            File.Move(file, file.Replace("Tank\\burst_", "Tank\\1burst_"));
+                            File.Move(file, Path.Combine(Path.GetDirectoryName(file), "1" + Path.GetFileName(file)));
                         }
                         _isBurstEnabled = true;
                     }
@@ -361,7 +360,7 @@ namespace WOTSF.Tools
                     {
                         foreach (string file in Directory.GetFiles(_particleDirectory, "Tank\\1burst_*"))
                         {
-                            File.Move(file, file.Replace("Tank\\1burst_", "Tank\\burst_"));
+                            File.Move(file, Path.Combine(Path.GetDirectoryName(file), Path.GetFileName(file).Substring(1)));
                         }
                         _isBurstEnabled = false;
                     }
@@ -385,7 +384,7 @@ namespace WOTSF.Tools
                     {
                         foreach (string file in Directory.GetFiles(_particleDirectory, "Tank\\flaming_*"))
                         {
-                            File.Move(file, file.Replace("Tank\\flaming_", "Tank\\1flaming_"));
+                            File.Move(file, Path.Combine(Path.GetDirectoryName(file), "1" + Path.GetFileName(file)));
                         }
                         _isFlamingEnabled = true;
                     }
@@ -393,7 +392,7 @@ namespace WOTSF.Tools
                     {
                         foreach (string file in Directory.GetFiles(_particleDirectory, "Tank\\1flaming_*"))
                         {
-                            File.Move(file, file.Replace("Tank\\1flaming_", "Tank\\flaming_"));
+                            File.Move(file, Path.Combine(Path.GetDirectoryName(file), Path.GetFileName(file).Substring(1)));
                         }
                         _isFlamingEnabled = false;
                     }
@@ -418,7 +417,7 @@ namespace WOTSF.Tools
                     {
                         foreach (string file in Directory.GetFiles(_particleDirectory, @"Shells_Eff\groundHit_*"))
                         {
-                            File.Move(file, file.Replace(@"Shells_Eff\groundHit_", @"Shells_Eff\1groundHit_"));
+                            File.Move(file, Path.Combine(Path.GetDirectoryName(file), "1" + Path.GetFileName(file)));
                         }
                         _isGroundHitEnabled = true;
                     }
@@ -426,7 +425,7 @@ namespace WOTSF.Tools
                     {
                         foreach (string file in Directory.GetFiles(_particleDirectory, @"Shells_Eff\1groundHit_*"))
                         {
-                            File.Move(file, file.Replace(@"Shells_Eff\1groundHit_", @"Shells_Eff\groundHit_"));
+                            File.Move(file, Path.Combine(Path.GetDirectoryName(file), Path.GetFileName(file).Substring(1)));
                         }
                         _isGroundHitEnabled = false;
                     }
