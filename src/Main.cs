@@ -460,8 +460,9 @@ namespace WOTSF
             if (!Directory.Exists(System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData) + "\\wargaming.net") || !Directory.Exists(System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData) + "\\wargaming.net\\WorldOfTanks"))
             {
                 MessageBox.Show("Игра не установленна, либо не был произведен первый запуск игрового клиента / Отсутствуют файлы настроек клиента");
-                // Close inside Load does not stop this method, so the steps below still run.
+                // Close inside Load does not stop this method, so it returns here.
                 this.Close();
+                return;
             }
             preferencesfolder = System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData) + "\\wargaming.net\\WorldOfTanks\\";
             this.preferencesfile.InitialDirectory = preferencesfolder;
@@ -499,8 +500,8 @@ namespace WOTSF
                             MessageBox.Show("Ошибка в загрузке файла конфигурации лаунчера : " + ex.Message);
                         }
                         XmlNodeList xNode = xDoc1.GetElementsByTagName("info");
-                        label30.Text = "Сервер обновления 1: " + xNode.Item(0).ChildNodes.Item(8).ChildNodes.Item(1).InnerText +
-                            "\nСервер обновления 2: " + xNode.Item(0).ChildNodes.Item(8).ChildNodes.Item(0).InnerText +
+                        label30.Text = "Сервер обновления 1: " + xNode.Item(0).ChildNodes.Item(8).ChildNodes.Item(0).InnerText +
+                            "\nСервер обновления 2: " + xNode.Item(0).ChildNodes.Item(8).ChildNodes.Item(1).InnerText +
                             "\nПорт: " + xNode.Item(0).ChildNodes.Item(2).InnerText;
                         label31.Text = "Версия клиента: " + xNode.Item(0).ChildNodes.Item(4).InnerText +
                             "\nВерсия контента(" + xNode.Item(0).ChildNodes.Item(6).InnerText + "/" + xNode.Item(0).ChildNodes.Item(7).InnerText
@@ -549,10 +550,16 @@ namespace WOTSF
                 {
                     for (int i = 0; i < profileslist.Count; i++)
                     {
-                        if (profileslist[i].login == xNode.Item(0).LastChild.Name && MessageBox.Show("Профиль с таким логином уже существует, заменить файл настроек?",
-                            "Подтверждение", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                        if (profileslist[i].login == xNode.Item(0).LastChild.Name)
                         {
-                            File.Move(this.preferencesfile.FileName, preferencesfolder + xNode.Item(0).LastChild.Name);
+                            // "Yes" replaces that profile's stored file; the list keeps its one entry.
+                            if (MessageBox.Show("Профиль с таким логином уже существует, заменить файл настроек?",
+                                "Подтверждение", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                            {
+                                File.Delete(preferencesfolder + profileslist[i].path);
+                                File.Move(this.preferencesfile.FileName, preferencesfolder + profileslist[i].path);
+                            }
+                            return;
                         }
                     }
                     File.Move(this.preferencesfile.FileName, preferencesfolder + xNode.Item(0).LastChild.Name);
