@@ -64,6 +64,13 @@ namespace WOTSF.Tests
             File.WriteAllText(Path.Combine(AppFolder, "profiles.list"), text + "</Profiles>\n");
         }
 
+        /// <summary>profiles.list as "Active: Nick|Path;Nick|Path".</summary>
+        public static string ProfilesList()
+        {
+            XmlElement root = Xml(Path.Combine(AppFolder, "profiles.list")).DocumentElement;
+            return root.GetAttribute("Active") + ": " + string.Join(";", root.ChildNodes.Cast<XmlElement>().Select(p => p.GetAttribute("Nick") + "|" + p.GetAttribute("Path")));
+        }
+
         /// <summary>Adds tanker2 as a stored, not active, profile.</summary>
         public void AddTanker2()
         {

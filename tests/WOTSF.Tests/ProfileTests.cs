@@ -1,20 +1,12 @@
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using System.Xml;
 using Xunit;
 
 namespace WOTSF.Tests
 {
     public class ProfileTests
     {
-        /// <summary>profiles.list as "Active: Nick|Path;Nick|Path".</summary>
-        static string ProfilesList()
-        {
-            XmlElement root = Harness.Xml(Path.Combine(Harness.AppFolder, "profiles.list")).DocumentElement;
-            return root.GetAttribute("Active") + ": " + string.Join(";", root.ChildNodes.Cast<XmlElement>().Select(p => p.GetAttribute("Nick") + "|" + p.GetAttribute("Path")));
-        }
-
         static string[] Listed(Main main)
         {
             return Harness.Get<ListBox>(main, "profiles").Items.Cast<string>().ToArray();
@@ -39,7 +31,7 @@ namespace WOTSF.Tests
                 }));
                 Assert.False(File.Exists(h.Tanker2));
                 Assert.Equal("tanker2", Harness.Login(Path.Combine(h.Client, "tanker2")));
-                Assert.Equal("tanker1: tanker1|preferences.xml;tanker2|tanker2", ProfilesList());
+                Assert.Equal("tanker1: tanker1|preferences.xml;tanker2|tanker2", Harness.ProfilesList());
             }
         }
 
@@ -67,7 +59,7 @@ namespace WOTSF.Tests
                 Assert.Equal(2, h.Messages.Count(m => m == "Профиль с таким логином уже существует, заменить файл настроек?"));
                 Assert.False(File.Exists(h.Tanker2));
                 Assert.Contains("picked", File.ReadAllText(stored));
-                Assert.Equal("tanker1: tanker1|preferences.xml;tanker2|tanker2", ProfilesList());
+                Assert.Equal("tanker1: tanker1|preferences.xml;tanker2|tanker2", Harness.ProfilesList());
             }
         }
 
@@ -85,7 +77,7 @@ namespace WOTSF.Tests
                     Assert.Equal(new[] { "tanker1" }, Listed(main));
                 }));
                 Assert.False(File.Exists(Path.Combine(h.Client, "tanker2")));
-                Assert.Equal("tanker1: tanker1|preferences.xml", ProfilesList());
+                Assert.Equal("tanker1: tanker1|preferences.xml", Harness.ProfilesList());
             }
         }
 
@@ -127,7 +119,7 @@ namespace WOTSF.Tests
                 Assert.Equal("tanker2", Harness.Login(h.Active));
                 Assert.Equal("tanker1", Harness.Login(Path.Combine(h.Client, "tanker1")));
                 Assert.False(File.Exists(Path.Combine(h.Client, "tanker2")));
-                Assert.Equal("tanker2: tanker1|tanker1;tanker2|preferences.xml", ProfilesList());
+                Assert.Equal("tanker2: tanker1|tanker1;tanker2|preferences.xml", Harness.ProfilesList());
             }
         }
 

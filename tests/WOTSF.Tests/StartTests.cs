@@ -39,9 +39,7 @@ namespace WOTSF.Tests
                 XmlElement settings = Harness.Xml(ProgramFile("settings.cfg")).DocumentElement;
                 Assert.Equal(h.Game, settings["WotFolder"].InnerText);
                 Assert.Equal("2.2 beta", settings.GetAttribute("Version"));
-                XmlElement profiles = Harness.Xml(ProgramFile("profiles.list")).DocumentElement;
-                Assert.Equal("tanker1", profiles.GetAttribute("Active"));
-                Assert.Equal("tanker1|preferences.xml", string.Join(";", profiles.ChildNodes.Cast<XmlElement>().Select(p => p.GetAttribute("Nick") + "|" + p.GetAttribute("Path"))));
+                Assert.Equal("tanker1: tanker1|preferences.xml", Harness.ProfilesList());
             }
         }
 
