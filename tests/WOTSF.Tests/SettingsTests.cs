@@ -8,7 +8,7 @@ namespace WOTSF.Tests
 {
     public class SettingsTests
     {
-        /// <summary>Every combo box, check box and text box of the Settings tab, as name=value.</summary>
+        /// <summary>Every combo box, check box and text box under the parent.</summary>
         static List<Control> Controls(Control parent)
         {
             var found = new List<Control>();
@@ -23,6 +23,7 @@ namespace WOTSF.Tests
             return found;
         }
 
+        /// <summary>The Settings tab's controls as name=value.</summary>
         static string[] Values(Main main)
         {
             return Controls(Harness.Get<TabPage>(main, "settings")).Select(c => c.Name + "=" +
