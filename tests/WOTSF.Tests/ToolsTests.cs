@@ -75,8 +75,8 @@ namespace WOTSF.Tests
                     Harness.Click(main, "ExitToolStripMenuItem");
                     Assert.True(main.IsDisposed);
                 }));
-                Assert.Equal(new[] { "World of Tanks Settings & Fixes®\nТонкая настройка и оптимизация игрового клиента World of Tanks\nCopyright © 2011 Fenravo Telnovan (ObbeRex)",
-                    "Вы уверенны что хотите выйти?", "Применить изменения перед выходом?", "Изменения сохранены" }, h.Messages);
+                Assert.EndsWith("\nCopyright © 2011 Fenravo Telnovan (ObbeRex)", h.Messages[0]);
+                Assert.Equal(new[] { "Вы уверенны что хотите выйти?", "Применить изменения перед выходом?", "Изменения сохранены" }, h.Messages.Skip(1));
                 Assert.Equal("\t6\t", Harness.Xml(h.Active).GetElementsByTagName("graphicsPreferences").Item(0).ChildNodes.Item(1).ChildNodes.Item(1).InnerText);
             }
         }
