@@ -240,7 +240,7 @@ namespace WOTSF
                 catch (System.Exception ex)
                 {
                     MessageBox.Show("Ошибка в загрузке файла настроек приложения при инициализации : " + ex.Message);
-                    this.Close();
+                    return false;
                 }
                 XmlNodeList xNode = xDoc.GetElementsByTagName("Settings");
                 // The game folder comes from the first child of Settings, as written on the first
@@ -438,6 +438,7 @@ namespace WOTSF
             catch (System.Exception ex)
             {
                 MessageBox.Show("Ошибка в загрузке файла конфигурации лаунчера : " + ex.Message);
+                return;
             }
             // The info element's children are read by position: 8 holds the two update servers, 2
             // the port, 4 the client version, 5 to 7 the content version parts, and 3 the launcher
@@ -498,6 +499,7 @@ namespace WOTSF
                         catch (System.Exception ex)
                         {
                             MessageBox.Show("Ошибка в загрузке файла конфигурации лаунчера : " + ex.Message);
+                            return;
                         }
                         XmlNodeList xNode = xDoc1.GetElementsByTagName("info");
                         label30.Text = "Сервер обновления 1: " + xNode.Item(0).ChildNodes.Item(8).ChildNodes.Item(0).InnerText +
@@ -544,6 +546,7 @@ namespace WOTSF
                 catch (System.Exception ex)
                 {
                     MessageBox.Show("Ошибка в загрузке файла профилей : " + ex.Message);
+                    return;
                 }
                 XmlNodeList xNode = xDoc.GetElementsByTagName("accounts");
                 if (xNode.Item(0).LastChild.Name != "")
@@ -552,9 +555,11 @@ namespace WOTSF
                     {
                         if (profileslist[i].login == xNode.Item(0).LastChild.Name)
                         {
-                            // "Yes" replaces that profile's stored file; the list keeps its one entry.
+                            // "Yes" replaces that profile's stored file; the list keeps its one entry. A
+                            // picked file that already is the stored one stays where it is.
                             if (MessageBox.Show("Профиль с таким логином уже существует, заменить файл настроек?",
-                                "Подтверждение", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                                "Подтверждение", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes
+                                && !String.Equals(Path.GetFullPath(this.preferencesfile.FileName), Path.GetFullPath(preferencesfolder + profileslist[i].path), StringComparison.OrdinalIgnoreCase))
                             {
                                 File.Delete(preferencesfolder + profileslist[i].path);
                                 File.Move(this.preferencesfile.FileName, preferencesfolder + profileslist[i].path);
@@ -562,7 +567,13 @@ namespace WOTSF
                             return;
                         }
                     }
-                    File.Move(this.preferencesfile.FileName, preferencesfolder + xNode.Item(0).LastChild.Name);
+                    // A file left under this login (a profile deleted without its file) is replaced,
+                    // unless it is the picked file itself.
+                    if (!String.Equals(Path.GetFullPath(this.preferencesfile.FileName), Path.GetFullPath(preferencesfolder + xNode.Item(0).LastChild.Name), StringComparison.OrdinalIgnoreCase))
+                    {
+                        File.Delete(preferencesfolder + xNode.Item(0).LastChild.Name);
+                        File.Move(this.preferencesfile.FileName, preferencesfolder + xNode.Item(0).LastChild.Name);
+                    }
                     profileslist.Add(new ProfileClass(xNode.Item(0).LastChild.Name, xNode.Item(0).LastChild.Name));
                     profiles.Items.Add(xNode.Item(0).LastChild.Name);
                     SaveXML(label2.Text);
@@ -577,7 +588,11 @@ namespace WOTSF
         /// </summary>
         private void del_Click(object sender, EventArgs e)
         {
-            // This throws if nothing is selected, since SelectedIndex is then -1.
+            // Nothing is selected (SelectedIndex -1) after a delete, so there is nothing to act on.
+            if (profiles.SelectedIndex == -1)
+            {
+                return;
+            }
             if (profileslist[profiles.SelectedIndex].path == "preferences.xml")
             {
                 MessageBox.Show("Нельзя удалять активный профиль!");
@@ -604,6 +619,10 @@ namespace WOTSF
         /// </summary>
         private void activ_Click(object sender, EventArgs e)
         {
+            if (profiles.SelectedIndex == -1)
+            {
+                return;
+            }
             if (profileslist[profiles.SelectedIndex].login == label2.Text)
             {
                 MessageBox.Show("Профиль уже активен!");

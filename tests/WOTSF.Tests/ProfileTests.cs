@@ -23,6 +23,7 @@ namespace WOTSF.Tests
         {
             using (var h = new Harness())
             {
+                File.WriteAllText(Path.Combine(h.Client, "tanker2"), "left by a profile deleted without its file");
                 h.Answers.Enqueue(h.Tanker2);
                 Assert.True(h.Run(main =>
                 {
@@ -48,15 +49,19 @@ namespace WOTSF.Tests
                 h.Answers.Enqueue(DialogResult.No);
                 h.Answers.Enqueue(h.Tanker2);
                 h.Answers.Enqueue(DialogResult.Yes);
+                h.Answers.Enqueue(h.Active);
+                h.Answers.Enqueue(DialogResult.Yes);
                 Assert.True(h.Run(main =>
                 {
                     Harness.Get<Button>(main, "add").PerformClick();
                     Assert.True(File.Exists(h.Tanker2));
                     Assert.DoesNotContain("picked", File.ReadAllText(stored));
                     Harness.Get<Button>(main, "add").PerformClick();
+                    Harness.Get<Button>(main, "add").PerformClick();
                     Assert.Equal(new[] { "tanker1", "tanker2" }, Listed(main));
                 }));
-                Assert.Equal(2, h.Messages.Count(m => m == "Профиль с таким логином уже существует, заменить файл настроек?"));
+                Assert.Equal("tanker1", Harness.Login(h.Active));
+                Assert.Equal(3, h.Messages.Count(m => m == "Профиль с таким логином уже существует, заменить файл настроек?"));
                 Assert.False(File.Exists(h.Tanker2));
                 Assert.Contains("picked", File.ReadAllText(stored));
                 Assert.Equal("tanker1: tanker1|preferences.xml;tanker2|tanker2", Harness.ProfilesList());
@@ -75,7 +80,10 @@ namespace WOTSF.Tests
                 {
                     Press(main, "del", 1);
                     Assert.Equal(new[] { "tanker1" }, Listed(main));
+                    Harness.Get<Button>(main, "del").PerformClick();
+                    Harness.Get<Button>(main, "activ").PerformClick();
                 }));
+                Assert.Equal(2, h.Messages.Count);
                 Assert.False(File.Exists(Path.Combine(h.Client, "tanker2")));
                 Assert.Equal("tanker1: tanker1|preferences.xml", Harness.ProfilesList());
             }
