@@ -34,7 +34,7 @@ namespace WOTSF.Tests
 
         public Harness(bool laterRun = true)
         {
-            string stubs = AppDomain.CurrentDomain.BaseDirectory;
+            string stubs = Path.GetDirectoryName(typeof(Harness).Assembly.Location);
             while (!Directory.Exists(Path.Combine(stubs, "stubs", "game")))
             {
                 stubs = Path.GetDirectoryName(stubs);
