@@ -19,8 +19,8 @@ namespace WOTSF
         /// </summary>
         private string config;
         private string preferencesfolder;
-        private string nowpath;
-        private fixes _tw;
+        private string startuppath;
+        private fixes _fixes;
         /// <summary>
         /// Holds one entry per list box item, in the same order; handlers index both with
         /// profiles.SelectedIndex.
@@ -38,10 +38,10 @@ namespace WOTSF
         /// </summary>
         private void SaveXML(String active)
         {
-            String path = nowpath + "\\profiles.list";
-            using (FileStream wordsFileStream = new FileStream(path, FileMode.Create))
+            String path = startuppath + "\\profiles.list";
+            using (FileStream profilesFileStream = new FileStream(path, FileMode.Create))
             {
-                XmlTextWriter w = new XmlTextWriter(wordsFileStream, Encoding.Unicode);
+                XmlTextWriter w = new XmlTextWriter(profilesFileStream, Encoding.Unicode);
                 w.Formatting = Formatting.Indented;
                 w.WriteStartDocument();
                 w.WriteComment("Файл профилей #Не изменяйте/удаляйте этот файл!#");
@@ -54,7 +54,7 @@ namespace WOTSF
                 w.WriteEndElement();
                 w.WriteEndDocument();
                 w.Close();
-                wordsFileStream.Close();
+                profilesFileStream.Close();
             }
         }
 
@@ -83,11 +83,11 @@ namespace WOTSF
         /// </summary>
         private void OpenXML()
         {
-            String temp;
-            String path = nowpath + "\\profiles.list";
-            using (FileStream wordsFileStream = new FileStream(path, FileMode.Open))
+            String active;
+            String path = startuppath + "\\profiles.list";
+            using (FileStream profilesFileStream = new FileStream(path, FileMode.Open))
             {
-                XmlTextReader r = new XmlTextReader(wordsFileStream);
+                XmlTextReader r = new XmlTextReader(profilesFileStream);
                 r.XmlResolver = null;
                 r.WhitespaceHandling = WhitespaceHandling.None;
                 r.MoveToContent();
@@ -98,7 +98,7 @@ namespace WOTSF
                 }
                 // Attribute 0 is taken as Active by position, matching the single attribute
                 // SaveXML writes.
-                temp = r.GetAttribute(0);
+                active = r.GetAttribute(0);
                 do
                 {
                     // A file that ends before the closing Profiles tag throws instead of looping
@@ -119,7 +119,7 @@ namespace WOTSF
                         profile.LoadFromFile(r);
                         profileslist.Add(profile);
                         profiles.Items.Add(profile.login);
-                        if (temp == profile.login)
+                        if (active == profile.login)
                         {
                             profiles.SelectedIndex = profileslist.Count - 1;
                             label2.Text = profile.login;
@@ -127,7 +127,7 @@ namespace WOTSF
                     }
                 } while (!r.EOF);
                 r.Close();
-                wordsFileStream.Close();
+                profilesFileStream.Close();
             }
         }
 
@@ -139,7 +139,7 @@ namespace WOTSF
         /// </summary>
         private Boolean init()
         {
-            if (!File.Exists(nowpath + "\\settings.cfg") && !File.Exists(nowpath + "\\profiles.list"))
+            if (!File.Exists(startuppath + "\\settings.cfg") && !File.Exists(startuppath + "\\profiles.list"))
             {
                 FolderBrowserDialog folderBrowserDialog = new FolderBrowserDialog();
                 folderBrowserDialog.Description = "Укажите папку с установленной игрой";
@@ -199,7 +199,7 @@ namespace WOTSF
                         settings.NewLineChars = "\n";
                         settings.Encoding = System.Text.Encoding.Unicode;
                         settings.OmitXmlDeclaration = true;
-                        using (XmlWriter writer = XmlWriter.Create(nowpath + "\\settings.cfg", settings))
+                        using (XmlWriter writer = XmlWriter.Create(startuppath + "\\settings.cfg", settings))
                         {
                             writer.WriteComment("Файл настроек программы");
                             writer.WriteStartElement("Settings");
@@ -235,7 +235,7 @@ namespace WOTSF
                 xDoc.XmlResolver = null;
                 try
                 {
-                    xDoc.Load(nowpath + "\\settings.cfg");
+                    xDoc.Load(startuppath + "\\settings.cfg");
                 }
                 catch (System.Exception ex)
                 {
@@ -469,18 +469,18 @@ namespace WOTSF
             this.preferencesfile.InitialDirectory = preferencesfolder;
             // Program files (settings.cfg, profiles.list) live next to the executable, not in the
             // client folder.
-            nowpath = Application.StartupPath;
+            startuppath = Application.StartupPath;
             if (init())
             {
                 XmlDocument xDoc = new XmlDocument();
                 xDoc.XmlResolver = null;
-                xDoc.Load(nowpath + "\\settings.cfg");
+                xDoc.Load(startuppath + "\\settings.cfg");
                 // The Settings element is the second node of the document, after the leading
                 // comment; its first attribute is the version.
                 if (xDoc.ChildNodes.Item(1).Attributes[0].InnerText != "2.2 beta")
                 {
                     xDoc.ChildNodes.Item(1).Attributes[0].InnerText = "2.2 beta";
-                    xDoc.Save(nowpath + "\\settings.cfg");
+                    xDoc.Save(startuppath + "\\settings.cfg");
                 }
                 initobj();
                 // Effect toggles and launcher details need the game's res folder; without it,
@@ -490,18 +490,18 @@ namespace WOTSF
                     initfx();
                     if (File.Exists(wotinstall + "\\WOTLauncher.cfg"))
                     {
-                        XmlDocument xDoc1 = new XmlDocument();
-                        xDoc1.XmlResolver = null;
+                        XmlDocument launcherDoc = new XmlDocument();
+                        launcherDoc.XmlResolver = null;
                         try
                         {
-                            xDoc1.Load(wotinstall + "\\WOTLauncher.cfg");
+                            launcherDoc.Load(wotinstall + "\\WOTLauncher.cfg");
                         }
                         catch (System.Exception ex)
                         {
                             MessageBox.Show("Ошибка в загрузке файла конфигурации лаунчера : " + ex.Message);
                             return;
                         }
-                        XmlNodeList xNode = xDoc1.GetElementsByTagName("info");
+                        XmlNodeList xNode = launcherDoc.GetElementsByTagName("info");
                         label30.Text = "Сервер обновления 1: " + xNode.Item(0).ChildNodes.Item(8).ChildNodes.Item(0).InnerText +
                             "\nСервер обновления 2: " + xNode.Item(0).ChildNodes.Item(8).ChildNodes.Item(1).InnerText +
                             "\nПорт: " + xNode.Item(0).ChildNodes.Item(2).InnerText;
@@ -689,50 +689,50 @@ namespace WOTSF
         /// </summary>
         private void skyboxes_CheckedChanged(object sender, EventArgs e)
         {
-            this._tw = new fixes(wotinstall);
-            this._tw.IsSkyBoxesEnabled = skyboxes.Checked;
+            this._fixes = new fixes(wotinstall);
+            this._fixes.IsSkyBoxesEnabled = skyboxes.Checked;
         }
 
         private void environment_CheckedChanged(object sender, EventArgs e)
         {
-            this._tw = new fixes(wotinstall);
-            this._tw.IsEnvironmentEnabled = environment.Checked;
+            this._fixes = new fixes(wotinstall);
+            this._fixes.IsEnvironmentEnabled = environment.Checked;
         }
 
         private void shot_CheckedChanged(object sender, EventArgs e)
         {
-            this._tw = new fixes(wotinstall);
-            this._tw.IsShotSmokeEnabled = shot.Checked;
+            this._fixes = new fixes(wotinstall);
+            this._fixes.IsShotSmokeEnabled = shot.Checked;
         }
 
         private void fire_CheckedChanged(object sender, EventArgs e)
         {
-            this._tw = new fixes(wotinstall);
-            this._tw.IsFireEnabled = fire.Checked;
+            this._fixes = new fixes(wotinstall);
+            this._fixes.IsFireEnabled = fire.Checked;
         }
 
         private void flaming_CheckedChanged(object sender, EventArgs e)
         {
-            this._tw = new fixes(wotinstall);
-            this._tw.IsFlamingEnabled = flaming.Checked;
+            this._fixes = new fixes(wotinstall);
+            this._fixes.IsFlamingEnabled = flaming.Checked;
         }
 
         private void burst_CheckedChanged(object sender, EventArgs e)
         {
-            this._tw = new fixes(wotinstall);
-            this._tw.IsBurstEnabled = burst.Checked;
+            this._fixes = new fixes(wotinstall);
+            this._fixes.IsBurstEnabled = burst.Checked;
         }
 
         private void dust_CheckedChanged(object sender, EventArgs e)
         {
-            this._tw = new fixes(wotinstall);
-            this._tw.IsDustEnabled = dust.Checked;
+            this._fixes = new fixes(wotinstall);
+            this._fixes.IsDustEnabled = dust.Checked;
         }
 
         private void groundHit_CheckedChanged(object sender, EventArgs e)
         {
-            this._tw = new fixes(wotinstall);
-            this._tw.IsGroundHitEnabled = groundHit.Checked;
+            this._fixes = new fixes(wotinstall);
+            this._fixes.IsGroundHitEnabled = groundHit.Checked;
         }
 
         private void info_Click(object sender, EventArgs e)
