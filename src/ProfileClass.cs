@@ -8,10 +8,10 @@ namespace WOTSF
     /// </summary>
     class ProfileClass
     {
-        public ProfileClass(String o, String t)
+        public ProfileClass(String login, String path)
         {
-            login = o;
-            path = t;
+            this.login = login;
+            this.path = path;
         }
 
         public String login

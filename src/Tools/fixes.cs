@@ -18,7 +18,7 @@ namespace WOTSF.Tools
         /// Parent folder of skyboxes; the particle effects themselves are found under
         /// _particleDirectory.
         /// </summary>
-        string _particleDirectoryMaps;
+        string _mapsDirectory;
 
         /// <summary>
         /// Конструктор класса
@@ -33,7 +33,7 @@ namespace WOTSF.Tools
                 throw new DirectoryNotFoundException(wotinstall + @"\res\particles\");
 
             if (System.IO.Directory.Exists(wotinstall + @"\res\maps\"))
-                _particleDirectoryMaps = wotinstall + @"\res\maps\";
+                _mapsDirectory = wotinstall + @"\res\maps\";
             else
                 throw new DirectoryNotFoundException(wotinstall + @"\res\maps\");
 
@@ -53,7 +53,7 @@ namespace WOTSF.Tools
 
             // Folder effects are tested by whether the directory exists. The plain name being
             // present means false; its absence, whether renamed to 1skyboxes or gone, means true.
-            if (Directory.Exists(Path.Combine(_particleDirectoryMaps, "skyboxes\\")))
+            if (Directory.Exists(Path.Combine(_mapsDirectory, "skyboxes\\")))
                 _isSkyBoxesEnabled = false;
             else
                 _isSkyBoxesEnabled = true;
@@ -201,12 +201,12 @@ namespace WOTSF.Tools
                     {
                         // For true, maps\skyboxes becomes 1skyboxes; the false branch moves it
                         // back.
-                        Directory.Move(Path.Combine(_particleDirectoryMaps, "skyboxes"), Path.Combine(_particleDirectoryMaps, "1skyboxes"));
+                        Directory.Move(Path.Combine(_mapsDirectory, "skyboxes"), Path.Combine(_mapsDirectory, "1skyboxes"));
                         _isSkyBoxesEnabled = true;
                     }
                     else
                     {
-                        Directory.Move(Path.Combine(_particleDirectoryMaps, "1skyboxes"), Path.Combine(_particleDirectoryMaps, "skyboxes"));
+                        Directory.Move(Path.Combine(_mapsDirectory, "1skyboxes"), Path.Combine(_mapsDirectory, "skyboxes"));
                         _isSkyBoxesEnabled = false;
                     }
             }
