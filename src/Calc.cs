@@ -140,14 +140,13 @@ namespace WOTSF
 
                 if (day.Text != String.Empty)
                 {
-                    // premDays.Day holds the gold amount, as set by ConvertDayToGold.
                     DayExp premDays = _goldConverter.ConvertDayToGold(parsedDay);
-                    int dayToCredit = (int)_goldConverter.ConvertFromGold(Currency.Credit, premDays.Day);
-                    double dayToMoney = _goldConverter.ConvertFromGold((Currency)val.SelectedIndex, premDays.Day);
-                    int dayToExp = _goldConverter.ConvertGoldToExp(premDays.Day);
+                    int dayToCredit = (int)_goldConverter.ConvertFromGold(Currency.Credit, premDays.Gold);
+                    double dayToMoney = _goldConverter.ConvertFromGold((Currency)val.SelectedIndex, premDays.Gold);
+                    int dayToExp = _goldConverter.ConvertGoldToExp(premDays.Gold);
 
                     money.Text = dayToMoney.ToString();
-                    gold.Text = premDays.Day.ToString();
+                    gold.Text = premDays.Gold.ToString();
                     credit.Text = dayToCredit.ToString();
                     exp.Text = dayToExp.ToString();
                 }
@@ -210,13 +209,13 @@ namespace WOTSF
                 if (exp.Text != String.Empty)
                 {
                     // For example, 1010 exp gives 40 gold and 0 days.
-                    GoldExp goldday = _goldConverter.ConvertExpToGold(parsedExp);
-                    int expToCredit = (int)_goldConverter.ConvertFromGold(Currency.Credit, goldday.Gold);
-                    double expToMoney = _goldConverter.ConvertFromGold((Currency)val.SelectedIndex, goldday.Gold);
+                    GoldExp goldExp = _goldConverter.ConvertExpToGold(parsedExp);
+                    int expToCredit = (int)_goldConverter.ConvertFromGold(Currency.Credit, goldExp.Gold);
+                    double expToMoney = _goldConverter.ConvertFromGold((Currency)val.SelectedIndex, goldExp.Gold);
 
                     money.Text = expToMoney.ToString();
-                    gold.Text = goldday.Gold.ToString();
-                    day.Text = (goldday.Gold / 250).ToString();
+                    gold.Text = goldExp.Gold.ToString();
+                    day.Text = (goldExp.Gold / 250).ToString();
                     credit.Text = expToCredit.ToString();
                 }
             }

@@ -18,8 +18,8 @@ namespace WOTSF.Tools
 
     public class DayExp
     {
+        public int Gold { get; set; }
         public int Day { get; set; }
-        public int Exp { get; set; }
     }
 
     public class converter
@@ -78,15 +78,15 @@ namespace WOTSF.Tools
         /// </summary>
         public DayExp ConvertDayToGold(int amount)
         {
-            // Day receives the gold total and Exp the leftover days. For example, 3 days give Day
-            // 750 and Exp 0.
+            // Gold receives the gold total and Day the leftover days. For example, 3 days give
+            // Gold 750 and Day 0.
             int gold = (int)Math.Truncate(amount * 250.0); // получаем золото
 
-            DayExp exp = new DayExp();
-            exp.Day = gold;
-            exp.Exp = amount - gold / 250;
+            DayExp result = new DayExp();
+            result.Gold = gold;
+            result.Day = amount - gold / 250;
 
-            return exp;
+            return result;
         }
 
         /// <summary>
@@ -98,11 +98,11 @@ namespace WOTSF.Tools
             // and 10 exp. Truncation goes toward zero, so -30 exp gives -1 gold and -5 exp.
             int gold = (int)Math.Truncate((double)amount / 25); // получаем золото
 
-            GoldExp exp = new GoldExp();
-            exp.Gold = gold;
-            exp.Exp = amount - gold * 25;
+            GoldExp result = new GoldExp();
+            result.Gold = gold;
+            result.Exp = amount - gold * 25;
 
-            return exp;
+            return result;
         }
     }
 }
