@@ -310,7 +310,7 @@ namespace WOTSF
             multisamplingQuality.SelectedIndex = Convert.ToByte(rootelem.Item(0).ChildNodes.Item(1).ChildNodes.Item(6).InnerText);
             // Tabs around the value are stripped before matching. The four known ratios map onto
             // the aspectRatio items in order; any other value falls back to the last item.
-            switch (rootelem.Item(0).ChildNodes.Item(1).ChildNodes.Item(7).InnerText.ToString().Replace("\t", ""))
+            switch (rootelem.Item(0).ChildNodes.Item(1).ChildNodes.Item(7).InnerText.Replace("\t", ""))
             {
                 case "1.600000":
                     aspectRatio.SelectedIndex = 0;
@@ -387,7 +387,7 @@ namespace WOTSF
             {
                 burst.Enabled = true;
             }
-            else if (Directory.GetFiles(wotinstall, "res\\particles\\Tank\\1burst_**").Count() != 0 && Directory.GetFiles(wotinstall, "res\\particles\\Tank\\burst_*").Count() == 0)
+            else if (Directory.GetFiles(wotinstall, "res\\particles\\Tank\\1burst_*").Count() != 0 && Directory.GetFiles(wotinstall, "res\\particles\\Tank\\burst_*").Count() == 0)
             {
                 burst.Checked = true;
                 burst.Enabled = true;
@@ -804,12 +804,11 @@ namespace WOTSF
             rootelem.Item(0).ChildNodes.Item(0).ChildNodes.Item(30).ChildNodes.Item(1).InnerText = "\t" + BUMPED_RENDERING.SelectedIndex + "\t";
 
             rootelem.Item(0).ChildNodes.Item(1).ChildNodes.Item(0).InnerText = "\t" + Convert.ToByte(adapterOrdinal.Checked) + "\t";
-            // Convert.ToBoolean leaves the value as a bool, which is written as "True"/"False".
-            // initobj reads this back with Convert.ToBoolean.
-            rootelem.Item(0).ChildNodes.Item(1).ChildNodes.Item(1).InnerText = "\t" + Convert.ToBoolean(windowed.Checked) + "\t";
-            rootelem.Item(0).ChildNodes.Item(1).ChildNodes.Item(2).InnerText = "\t" + Convert.ToBoolean(waitVSync.Checked) + "\t";
+            // A bool is written as "True"/"False"; initobj reads this back with Convert.ToBoolean.
+            rootelem.Item(0).ChildNodes.Item(1).ChildNodes.Item(1).InnerText = "\t" + windowed.Checked + "\t";
+            rootelem.Item(0).ChildNodes.Item(1).ChildNodes.Item(2).InnerText = "\t" + waitVSync.Checked + "\t";
             rootelem.Item(0).ChildNodes.Item(1).ChildNodes.Item(3).InnerText = "\t" + Convert.ToByte(customAAMode.Checked) + "\t";
-            rootelem.Item(0).ChildNodes.Item(1).ChildNodes.Item(4).InnerText = "\t" + Convert.ToBoolean(tripleBuffering.Checked) + "\t";
+            rootelem.Item(0).ChildNodes.Item(1).ChildNodes.Item(4).InnerText = "\t" + tripleBuffering.Checked + "\t";
             rootelem.Item(0).ChildNodes.Item(1).ChildNodes.Item(5).InnerText = "\t" + multisamplingType.SelectedIndex + "\t";
             rootelem.Item(0).ChildNodes.Item(1).ChildNodes.Item(6).InnerText = "\t" + multisamplingQuality.SelectedIndex + "\t";
             // The selected index maps back to the same four ratio strings initobj matches on. Any
@@ -832,14 +831,14 @@ namespace WOTSF
             // Text boxes are written exactly as typed, between tabs, with no number check. Text
             // that the client cannot parse will still be saved.
             rootelem.Item(0).ChildNodes.Item(1).ChildNodes.Item(8).InnerText = "\t" + gammaCorrection.Text + "\t";
-            rootelem.Item(0).ChildNodes.Item(1).ChildNodes.Item(9).InnerText = "\t" + Convert.ToBoolean(useAlternateFrameTimer.Checked) + "\t";
+            rootelem.Item(0).ChildNodes.Item(1).ChildNodes.Item(9).InnerText = "\t" + useAlternateFrameTimer.Checked + "\t";
             rootelem.Item(0).ChildNodes.Item(1).ChildNodes.Item(10).InnerText = "\t" + textureQualityMemoryBlock.Text + "\t";
             rootelem.Item(0).ChildNodes.Item(1).ChildNodes.Item(11).InnerText = "\t" + windowedWidth.Text + "\t";
             rootelem.Item(0).ChildNodes.Item(1).ChildNodes.Item(12).InnerText = "\t" + windowedHeight.Text + "\t";
             rootelem.Item(0).ChildNodes.Item(1).ChildNodes.Item(13).InnerText = "\t" + fullscreenWidth.Text + "\t";
             rootelem.Item(0).ChildNodes.Item(1).ChildNodes.Item(14).InnerText = "\t" + fullscreenHeight.Text + "\t";
 
-            rootelem.Item(0).ChildNodes.Item(2).ChildNodes.Item(6).InnerText = "\t" + Convert.ToBoolean(fps.Checked) + "\t";
+            rootelem.Item(0).ChildNodes.Item(2).ChildNodes.Item(6).InnerText = "\t" + fps.Checked + "\t";
 
 
             // Only the save is guarded; a missing node at any of the indices above throws before
